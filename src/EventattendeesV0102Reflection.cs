@@ -1,0 +1,78 @@
+#pragma warning disable 0414, 1591, 8981
+#region Designer generated code
+
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102 {
+  /// <summary>Holder for reflection information generated from api/smsdotnetaddons/v0102/eventattendees-v0102.proto</summary>
+  public static partial class EventattendeesV0102Reflection {
+
+    #region Descriptor
+    /// <summary>
+    /// Assigned only by the static constructor, so it is never null once Descriptor is read.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// Only a file-level descriptor; the service and its method types are reached through it.
+    /// </summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// Runs once, on first access to the class, so the descriptor is built lazily and shared by
+    /// every caller; an exception here makes the type unusable for the rest of the process.
+    /// </summary>
+    static EventattendeesV0102Reflection() {
+      // The base64 text is a serialized FileDescriptorProto; editing it by hand corrupts the
+      // schema, so regenerate it from the proto file instead.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CjRhcGkvc21zZG90bmV0YWRkb25zL3YwMTAyL2V2ZW50YXR0ZW5kZWVzLXYw",
+            "MTAyLnByb3RvEhlhcGkuc21zZG90bmV0YWRkb25zLnYwMTAyGh9hcGkvY29t",
+            "bW9uL3YxL2NvbW1vbi1kdG9zLnByb3RvGjhhcGkvc21zZG90bmV0YWRkb25z",
+            "L3YwMTAyL2V2ZW50YXR0ZW5kZWVzLXYwMTAyLWR0by5wcm90bzKlCgoTRXZl",
+            "bnRBdHRlbmRlZXNWMDEwMhJ1CgdHZXRCeUlkEikuYXBpLmNvbW1vbi52MS5k",
+            "dG8uQ29tbW9uQWN0aW9uQnlJZFJlcUR0bxo/LmFwaS5zbXNkb3RuZXRhZGRv",
+            "bnMudjAxMDIuZHRvLkV2ZW50QXR0ZW5kZWVzUmVzRHRvTWVzc2FnZVYwMTAy",
+            "EmgKDUxvb2t1cEdldEJ5SWQSKS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25B",
+            "Y3Rpb25CeUlkUmVxRHRvGiwuYXBpLmNvbW1vbi52MS5kdG8uQ29tbW9uTG9v",
+            "a3VwUmVzRHRvTWVzc2FnZRJ+CgtHZXRBbGxCeUlkcxIqLmFwaS5jb21tb24u",
+            "djEuZHRvLkNvbW1vbkFjdGlvbkJ5SWRzUmVxRHRvGkMuYXBpLnNtc2RvdG5l",
+            "dGFkZG9ucy52MDEwMi5kdG8uRXZlbnRBdHRlbmRlZXNMaXN0UmVzRHRvTWVz",
+            "c2FnZVYwMTAyEnEKEUxvb2t1cEdldEFsbEJ5SWRzEiouYXBpLmNvbW1vbi52",
+            "MS5kdG8uQ29tbW9uQWN0aW9uQnlJZHNSZXFEdG8aMC5hcGkuY29tbW9uLnYx",
+            "LmR0by5Db21tb25Mb29rdXBMaXN0UmVzRHRvTWVzc2FnZRJ0CgZHZXRBbGwS",
+            "JS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25HZXRBbGxSZXFEdG8aQy5hcGku",
+            "c21zZG90bmV0YWRkb25zLnYwMTAyLmR0by5FdmVudEF0dGVuZGVlc0xpc3RS",
+            "ZXNEdG9NZXNzYWdlVjAxMDISZwoMTG9va3VwR2V0QWxsEiUuYXBpLmNvbW1v",
+            "bi52MS5kdG8uQ29tbW9uR2V0QWxsUmVxRHRvGjAuYXBpLmNvbW1vbi52MS5k",
+            "dG8uQ29tbW9uTG9va3VwTGlzdFJlc0R0b01lc3NhZ2USdgoHR2V0UGFnZRIm",
+            "LmFwaS5jb21tb24udjEuZHRvLkNvbW1vbkdldFBhZ2VSZXFEdG8aQy5hcGku",
+            "c21zZG90bmV0YWRkb25zLnYwMTAyLmR0by5FdmVudEF0dGVuZGVlc1BhZ2VS",
+            "ZXNEdG9NZXNzYWdlVjAxMDISaQoNTG9va3VwR2V0UGFnZRImLmFwaS5jb21t",
+            "b24udjEuZHRvLkNvbW1vbkdldFBhZ2VSZXFEdG8aMC5hcGkuY29tbW9uLnYx",
+            "LmR0by5Db21tb25Mb29rdXBQYWdlUmVzRHRvTWVzc2FnZRKHAQoDQWRkEj8u",
+            "YXBpLnNtc2RvdG5ldGFkZG9ucy52MDEwMi5kdG8uQ3JlYXRlRXZlbnRBdHRl",
+            "bmRlZXNSZXF1ZXN0VjAxMDIaPy5hcGkuc21zZG90bmV0YWRkb25zLnYwMTAy",
+            "LmR0by5FdmVudEF0dGVuZGVlc1Jlc0R0b01lc3NhZ2VWMDEwMhKKAQoGVXBk",
+            "YXRlEj8uYXBpLnNtc2RvdG5ldGFkZG9ucy52MDEwMi5kdG8uVXBkYXRlRXZl",
+            "bnRBdHRlbmRlZXNSZXF1ZXN0VjAxMDIaPy5hcGkuc21zZG90bmV0YWRkb25z",
+            "LnYwMTAyLmR0by5FdmVudEF0dGVuZGVlc1Jlc0R0b01lc3NhZ2VWMDEwMhJh",
+            "CgZEZWxldGUSKS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25BY3Rpb25CeUlk",
+            "UmVxRHRvGiwuYXBpLmNvbW1vbi52MS5kdG8uQ29tbW9uZEVtcHR5UmVzRHRv",
+            "TWVzc2FnZUIqqgInQXBwLkdycGMuUHJvdG9idWYuU21zRG90TmV0QWRkb25z",
+            "LnYwMTAyYgZwcm90bzM="));
+      // The dependency array must list every file the serialized descriptor imports, in the order
+      // it declares them; a missing or misordered entry makes FromGeneratedCode fail to resolve
+      // the message types used by the service methods.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.EventattendeesV0102DtoReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, null));
+    }
+    #endregion
+
+  }
+}
+
+#endregion Designer generated code
