@@ -64,9 +64,9 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsDtoV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsDtoV0102.Parser, new[]{ "StudentId", "TotalMark", "Percentage" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResV0102.Parser, new[]{ "Items" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResDtoMessageV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResDtoMessageV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetEventsListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResV0102.Parser, new[]{ "Items" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResDtoMessageV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResDtoMessageV0102), global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.GetTopStudentsListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
           }));
     }
     #endregion

@@ -545,6 +545,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class UpdateHomeWorkQuestionRequestV0102 : pb::IMessage<UpdateHomeWorkQuestionRequestV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<UpdateHomeWorkQuestionRequestV0102> _parser = new pb::MessageParser<UpdateHomeWorkQuestionRequestV0102>(() => new UpdateHomeWorkQuestionRequestV0102());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<UpdateHomeWorkQuestionRequestV0102> Parser { get { return _parser; } }
 
@@ -557,6 +558,32 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateHomeWorkQuestionRequestV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateHomeWorkQuestionRequestV0102(UpdateHomeWorkQuestionRequestV0102 other) : this() {
+      Id = other.Id;
+      description_ = other.description_;
+      HomeWorkId = other.HomeWorkId;
+      QuestionMark = other.QuestionMark;
+      homeWorkOptions_ = other.homeWorkOptions_.Clone();
+      deletedHomeWorkOptionIds_ = other.deletedHomeWorkOptionIds_.Clone();
+      customFields_ = other.customFields_.Clone();
+      QuestionTypeId = other.QuestionTypeId;
+      attachments_ = other.attachments_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateHomeWorkQuestionRequestV0102 Clone() {
+      return new UpdateHomeWorkQuestionRequestV0102(this);
     }
 
     private pb::UnknownFieldSet _unknownFields;
@@ -578,6 +605,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       }
     }
 
+    /// <summary>Field number for the "Description" field.</summary>
+    public const int DescriptionFieldNumber = 2;
     /// <summary>
     /// Starts as "", and the setter rejects null.
     /// </summary>
@@ -595,6 +624,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "HomeWorkId" field.</summary>
     public const int HomeWorkIdFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _single_homeWorkId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string homeWorkId_;
     /// <summary>
     /// 课后练习题目 ID (必填)
@@ -609,6 +639,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "QuestionMark" field.</summary>
     public const int QuestionMarkFieldNumber = 4;
+    private static readonly pb::FieldCodec<float?> _single_questionMark_codec = pb::FieldCodec.ForStructWrapper<float>(34);
     private float? questionMark_;
     /// <summary>
     /// 问题标记（可空）
@@ -933,6 +964,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionPageResV0102 : pb::IMessage<HomeWorkQuestionPageResV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionPageResV0102> _parser = new pb::MessageParser<HomeWorkQuestionPageResV0102>(() => new HomeWorkQuestionPageResV0102());
+    private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionPageResV0102> Parser { get { return _parser; } }
 
@@ -946,6 +979,158 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResV0102(HomeWorkQuestionPageResV0102 other) : this() {
+      items_ = other.items_.Clone();
+      pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResV0102 Clone() {
+      return new HomeWorkQuestionPageResV0102(this);
+    }
+
+    /// <summary>Field number for the "items" field.</summary>
+    public const int ItemsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> _repeated_items_codec
+        = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> Items {
+      get { return items_; }
+    }
+
+    /// <summary>Field number for the "pageInfo" field.</summary>
+    public const int PageInfoFieldNumber = 2;
+    private global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto pageInfo_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo {
+      get { return pageInfo_; }
+      set {
+        pageInfo_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HomeWorkQuestionPageResV0102);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HomeWorkQuestionPageResV0102 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!items_.Equals(other.items_)) return false;
+      if (!object.Equals(PageInfo, other.PageInfo)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= items_.GetHashCode();
+      if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      items_.WriteTo(ref output, _repeated_items_codec);
+      if (pageInfo_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(PageInfo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += items_.CalculateSize(_repeated_items_codec);
+      if (pageInfo_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HomeWorkQuestionPageResV0102 other) {
+      if (other == null) {
+        return;
+      }
+      items_.Add(other.items_);
+      if (other.pageInfo_ != null) {
+        if (pageInfo_ == null) {
+          PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+        }
+        PageInfo.MergeFrom(other.PageInfo);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            items_.AddEntriesFrom(ref input, _repeated_items_codec);
+            break;
+          }
+          case 18: {
+            if (pageInfo_ == null) {
+              PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+            }
+            input.ReadMessage(PageInfo);
+            break;
+          }
+        }
+      }
+    }
+
   }
 
   /// <summary>
@@ -955,6 +1140,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionListResV0102 : pb::IMessage<HomeWorkQuestionListResV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionListResV0102> _parser = new pb::MessageParser<HomeWorkQuestionListResV0102>(() => new HomeWorkQuestionListResV0102());
+    private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionListResV0102> Parser { get { return _parser; } }
 
@@ -968,6 +1155,124 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResV0102(HomeWorkQuestionListResV0102 other) : this() {
+      items_ = other.items_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResV0102 Clone() {
+      return new HomeWorkQuestionListResV0102(this);
+    }
+
+    /// <summary>Field number for the "items" field.</summary>
+    public const int ItemsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> _repeated_items_codec
+        = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102> Items {
+      get { return items_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HomeWorkQuestionListResV0102);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HomeWorkQuestionListResV0102 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!items_.Equals(other.items_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= items_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      items_.WriteTo(ref output, _repeated_items_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += items_.CalculateSize(_repeated_items_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HomeWorkQuestionListResV0102 other) {
+      if (other == null) {
+        return;
+      }
+      items_.Add(other.items_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            items_.AddEntriesFrom(ref input, _repeated_items_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
 
   /// <summary>
@@ -977,6 +1282,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionResV0102 : pb::IMessage<HomeWorkQuestionResV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionResV0102> _parser = new pb::MessageParser<HomeWorkQuestionResV0102>(() => new HomeWorkQuestionResV0102());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionResV0102> Parser { get { return _parser; } }
 
@@ -989,6 +1295,31 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResV0102(HomeWorkQuestionResV0102 other) : this() {
+      id_ = other.id_;
+      description_ = other.description_;
+      homeWorkId_ = other.homeWorkId_;
+      QuestionMark = other.QuestionMark;
+      homeWorkOptions_ = other.homeWorkOptions_.Clone();
+      customFields_ = other.customFields_.Clone();
+      QuestionTypeId = other.QuestionTypeId;
+      attachments_ = other.attachments_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResV0102 Clone() {
+      return new HomeWorkQuestionResV0102(this);
     }
 
     private pb::UnknownFieldSet _unknownFields;
@@ -1007,6 +1338,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       }
     }
 
+    /// <summary>Field number for the "Description" field.</summary>
+    public const int DescriptionFieldNumber = 2;
     private string description_ = "";
     /// <summary>
     /// 问题描述
@@ -1021,6 +1354,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "HomeWorkId" field.</summary>
     public const int HomeWorkIdFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _single_homeWorkId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string homeWorkId_;
     /// <summary>
     /// 课后练习题目ID
@@ -1035,6 +1369,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "QuestionMark" field.</summary>
     public const int QuestionMarkFieldNumber = 4;
+    private static readonly pb::FieldCodec<float?> _single_questionMark_codec = pb::FieldCodec.ForStructWrapper<float>(34);
     private float? questionMark_;
     /// <summary>
     /// 问题标记
@@ -1325,6 +1660,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionListResDtoMessageV0102 : pb::IMessage<HomeWorkQuestionListResDtoMessageV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionListResDtoMessageV0102> _parser = new pb::MessageParser<HomeWorkQuestionListResDtoMessageV0102>(() => new HomeWorkQuestionListResDtoMessageV0102());
+    private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionListResDtoMessageV0102> Parser { get { return _parser; } }
 
@@ -1338,6 +1675,226 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResDtoMessageV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResDtoMessageV0102(HomeWorkQuestionListResDtoMessageV0102 other) : this() {
+      status_ = other.status_;
+      data_ = other.data_ != null ? other.data_.Clone() : null;
+      errors_ = other.errors_.Clone();
+      title_ = other.title_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionListResDtoMessageV0102 Clone() {
+      return new HomeWorkQuestionListResDtoMessageV0102(this);
+    }
+
+    /// <summary>Field number for the "status" field.</summary>
+    public const int StatusFieldNumber = 1;
+    private int status_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int Status {
+      get { return status_; }
+      set {
+        status_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "data" field.</summary>
+    public const int DataFieldNumber = 2;
+    private global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionListResV0102 data_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionListResV0102 Data {
+      get { return data_; }
+      set {
+        data_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "errors" field.</summary>
+    public const int ErrorsFieldNumber = 3;
+    private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+        = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+    private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::MapField<string, string> Errors {
+      get { return errors_; }
+    }
+
+    /// <summary>Field number for the "title" field.</summary>
+    public const int TitleFieldNumber = 4;
+    private readonly static string TitleDefaultValue = "";
+
+    private string title_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Title {
+      get { return title_ ?? TitleDefaultValue; }
+      set {
+        title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "title" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasTitle {
+      get { return title_ != null; }
+    }
+    /// <summary>Clears the value of the "title" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearTitle() {
+      title_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HomeWorkQuestionListResDtoMessageV0102);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HomeWorkQuestionListResDtoMessageV0102 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Status != other.Status) return false;
+      if (!object.Equals(Data, other.Data)) return false;
+      if (!Errors.Equals(other.Errors)) return false;
+      if (Title != other.Title) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Status != 0) hash ^= Status.GetHashCode();
+      if (data_ != null) hash ^= Data.GetHashCode();
+      hash ^= Errors.GetHashCode();
+      if (HasTitle) hash ^= Title.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Status != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Status);
+      }
+      if (data_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Data);
+      }
+      errors_.WriteTo(ref output, _map_errors_codec);
+      if (HasTitle) {
+        output.WriteRawTag(34);
+        output.WriteString(Title);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Status != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+      }
+      if (data_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+      }
+      size += errors_.CalculateSize(_map_errors_codec);
+      if (HasTitle) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Title);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HomeWorkQuestionListResDtoMessageV0102 other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Status != 0) {
+        Status = other.Status;
+      }
+      if (other.data_ != null) {
+        if (data_ == null) {
+          Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionListResV0102();
+        }
+        Data.MergeFrom(other.Data);
+      }
+      errors_.MergeFrom(other.errors_);
+      if (other.HasTitle) {
+        Title = other.Title;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Status = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            if (data_ == null) {
+              Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionListResV0102();
+            }
+            input.ReadMessage(Data);
+            break;
+          }
+          case 26: {
+            errors_.AddEntriesFrom(ref input, _map_errors_codec);
+            break;
+          }
+          case 34: {
+            Title = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
   }
 
   /// <summary>
@@ -1347,6 +1904,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionResDtoMessageV0102 : pb::IMessage<HomeWorkQuestionResDtoMessageV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionResDtoMessageV0102> _parser = new pb::MessageParser<HomeWorkQuestionResDtoMessageV0102>(() => new HomeWorkQuestionResDtoMessageV0102());
+    private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionResDtoMessageV0102> Parser { get { return _parser; } }
 
@@ -1360,6 +1919,226 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResDtoMessageV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResDtoMessageV0102(HomeWorkQuestionResDtoMessageV0102 other) : this() {
+      status_ = other.status_;
+      data_ = other.data_ != null ? other.data_.Clone() : null;
+      errors_ = other.errors_.Clone();
+      title_ = other.title_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionResDtoMessageV0102 Clone() {
+      return new HomeWorkQuestionResDtoMessageV0102(this);
+    }
+
+    /// <summary>Field number for the "status" field.</summary>
+    public const int StatusFieldNumber = 1;
+    private int status_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int Status {
+      get { return status_; }
+      set {
+        status_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "data" field.</summary>
+    public const int DataFieldNumber = 2;
+    private global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102 data_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102 Data {
+      get { return data_; }
+      set {
+        data_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "errors" field.</summary>
+    public const int ErrorsFieldNumber = 3;
+    private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+        = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+    private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::MapField<string, string> Errors {
+      get { return errors_; }
+    }
+
+    /// <summary>Field number for the "title" field.</summary>
+    public const int TitleFieldNumber = 4;
+    private readonly static string TitleDefaultValue = "";
+
+    private string title_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Title {
+      get { return title_ ?? TitleDefaultValue; }
+      set {
+        title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "title" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasTitle {
+      get { return title_ != null; }
+    }
+    /// <summary>Clears the value of the "title" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearTitle() {
+      title_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HomeWorkQuestionResDtoMessageV0102);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HomeWorkQuestionResDtoMessageV0102 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Status != other.Status) return false;
+      if (!object.Equals(Data, other.Data)) return false;
+      if (!Errors.Equals(other.Errors)) return false;
+      if (Title != other.Title) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Status != 0) hash ^= Status.GetHashCode();
+      if (data_ != null) hash ^= Data.GetHashCode();
+      hash ^= Errors.GetHashCode();
+      if (HasTitle) hash ^= Title.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Status != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Status);
+      }
+      if (data_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Data);
+      }
+      errors_.WriteTo(ref output, _map_errors_codec);
+      if (HasTitle) {
+        output.WriteRawTag(34);
+        output.WriteString(Title);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Status != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+      }
+      if (data_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+      }
+      size += errors_.CalculateSize(_map_errors_codec);
+      if (HasTitle) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Title);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HomeWorkQuestionResDtoMessageV0102 other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Status != 0) {
+        Status = other.Status;
+      }
+      if (other.data_ != null) {
+        if (data_ == null) {
+          Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102();
+        }
+        Data.MergeFrom(other.Data);
+      }
+      errors_.MergeFrom(other.errors_);
+      if (other.HasTitle) {
+        Title = other.Title;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Status = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            if (data_ == null) {
+              Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionResV0102();
+            }
+            input.ReadMessage(Data);
+            break;
+          }
+          case 26: {
+            errors_.AddEntriesFrom(ref input, _map_errors_codec);
+            break;
+          }
+          case 34: {
+            Title = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
   }
 
   /// <summary>
@@ -1369,6 +2148,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
   public sealed partial class HomeWorkQuestionPageResDtoMessageV0102 : pb::IMessage<HomeWorkQuestionPageResDtoMessageV0102>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<HomeWorkQuestionPageResDtoMessageV0102> _parser = new pb::MessageParser<HomeWorkQuestionPageResDtoMessageV0102>(() => new HomeWorkQuestionPageResDtoMessageV0102());
+    private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HomeWorkQuestionPageResDtoMessageV0102> Parser { get { return _parser; } }
 
@@ -1381,6 +2162,219 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResDtoMessageV0102() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResDtoMessageV0102(HomeWorkQuestionPageResDtoMessageV0102 other) : this() {
+      status_ = other.status_;
+      Title = other.Title;
+      errors_ = other.errors_.Clone();
+      data_ = other.data_ != null ? other.data_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HomeWorkQuestionPageResDtoMessageV0102 Clone() {
+      return new HomeWorkQuestionPageResDtoMessageV0102(this);
+    }
+
+    /// <summary>Field number for the "status" field.</summary>
+    public const int StatusFieldNumber = 1;
+    private int status_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int Status {
+      get { return status_; }
+      set {
+        status_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "title" field.</summary>
+    public const int TitleFieldNumber = 2;
+    private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+    private string title_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Title {
+      get { return title_; }
+      set {
+        title_ = value;
+      }
+    }
+
+
+    /// <summary>Field number for the "errors" field.</summary>
+    public const int ErrorsFieldNumber = 3;
+    private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+        = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+    private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::MapField<string, string> Errors {
+      get { return errors_; }
+    }
+
+    /// <summary>Field number for the "data" field.</summary>
+    public const int DataFieldNumber = 4;
+    private global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionPageResV0102 data_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionPageResV0102 Data {
+      get { return data_; }
+      set {
+        data_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HomeWorkQuestionPageResDtoMessageV0102);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HomeWorkQuestionPageResDtoMessageV0102 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Status != other.Status) return false;
+      if (Title != other.Title) return false;
+      if (!Errors.Equals(other.Errors)) return false;
+      if (!object.Equals(Data, other.Data)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Status != 0) hash ^= Status.GetHashCode();
+      if (title_ != null) hash ^= Title.GetHashCode();
+      hash ^= Errors.GetHashCode();
+      if (data_ != null) hash ^= Data.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Status != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Status);
+      }
+      if (title_ != null) {
+        _single_title_codec.WriteTagAndValue(ref output, Title);
+      }
+      errors_.WriteTo(ref output, _map_errors_codec);
+      if (data_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(Data);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Status != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+      }
+      if (title_ != null) {
+        size += _single_title_codec.CalculateSizeWithTag(Title);
+      }
+      size += errors_.CalculateSize(_map_errors_codec);
+      if (data_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HomeWorkQuestionPageResDtoMessageV0102 other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Status != 0) {
+        Status = other.Status;
+      }
+      if (other.title_ != null) {
+        if (title_ == null || other.Title != "") {
+          Title = other.Title;
+        }
+      }
+      errors_.MergeFrom(other.errors_);
+      if (other.data_ != null) {
+        if (data_ == null) {
+          Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionPageResV0102();
+        }
+        Data.MergeFrom(other.Data);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Status = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            string value = _single_title_codec.Read(ref input);
+            if (title_ == null || value != "") {
+              Title = value;
+            }
+            break;
+          }
+          case 26: {
+            errors_.AddEntriesFrom(ref input, _map_errors_codec);
+            break;
+          }
+          case 34: {
+            if (data_ == null) {
+              Data = new global::App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO.HomeWorkQuestionPageResV0102();
+            }
+            input.ReadMessage(Data);
+            break;
+          }
+        }
+      }
     }
 
   }
