@@ -591,8 +591,9 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     /// <summary>Field number for the "Id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
-    /// Starts as null until assigned.
+    /// A StringValue wrapper under tag 10 = (1 &lt;&lt; 3) | 2. Starts as null, which means "not sent".
     /// </summary>
+    private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
     /// <summary>
     /// 问题ID（必填）
@@ -754,8 +755,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       if (Id != other.Id) return false;
       if (Description != other.Description) return false;
       if (HomeWorkId != other.HomeWorkId) return false;
-      // object.Equals on float? uses float.Equals, under which NaN equals NaN and 0 equals -0.
-      if (!object.Equals(QuestionMark, other.QuestionMark)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(QuestionMark, other.QuestionMark)) return false;
       if(!homeWorkOptions_.Equals(other.homeWorkOptions_)) return false;
       if(!deletedHomeWorkOptionIds_.Equals(other.deletedHomeWorkOptionIds_)) return false;
       if (!CustomFields.Equals(other.CustomFields)) return false;
@@ -767,10 +767,10 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (Id.Length != 0) hash ^= Id.GetHashCode();
+      if (id_ != null) hash ^= Id.GetHashCode();
       if (Description.Length != 0) hash ^= Description.GetHashCode();
       if (homeWorkId_ != null) hash ^= HomeWorkId.GetHashCode();
-      if (questionMark_ != null) hash ^= QuestionMark.GetHashCode();
+      if (questionMark_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(QuestionMark);
       hash ^= homeWorkOptions_.GetHashCode();
       hash ^= deletedHomeWorkOptionIds_.GetHashCode();
       hash ^= CustomFields.GetHashCode();
@@ -793,10 +793,9 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      // Id goes out as a plain string under tag 10 = (1 << 3) | 2.
-      if (Id.Length != 0) {
-        output.WriteRawTag(10);
-        output.WriteString(Id);
+      // Presence rests on null, so an Id of "" is still written as an empty wrapper.
+      if (id_ != null) {
+        _single_id_codec.WriteTagAndValue(ref output, Id);
       }
       if (Description.Length != 0) {
         // Here Description is field 2, tag 18 = (2 << 3) | 2.
@@ -825,9 +824,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Id.Length != 0) {
-        // The 1 is the one-byte tag 10. An Id "q1" costs 1 + 1 + 2 = 4 bytes.
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+      if (id_ != null) {
+        size += _single_id_codec.CalculateSizeWithTag(Id);
       }
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
@@ -856,9 +854,11 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       if (other == null) {
         return;
       }
-      // An empty incoming Id never overwrites an existing one.
-      if (other.Id.Length != 0) {
-        Id = other.Id;
+      if (other.id_ != null) {
+        // A present but empty incoming Id replaces only a null one.
+        if (id_ == null || other.Id != "") {
+          Id = other.Id;
+        }
       }
       if (other.Description.Length != 0) {
         Description = other.Description;
@@ -903,8 +903,10 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 10: {
-            // Read as a plain string, and the last occurrence wins.
-            Id = input.ReadString();
+            string value = _single_id_codec.Read(ref input);
+            if (id_ == null || value != "") {
+              Id = value;
+            }
             break;
           }
           case 18: {
@@ -1326,7 +1328,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "Id" field.</summary>
     public const int IdFieldNumber = 1;
-    private string id_;
+    private string id_ = "";
     /// <summary>
     /// 问题ID
     /// </summary>
@@ -1334,7 +1336,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     public string Id {
       get { return id_; }
       set {
-        id_ = value;
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1354,8 +1356,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
 
     /// <summary>Field number for the "HomeWorkId" field.</summary>
     public const int HomeWorkIdFieldNumber = 3;
-    private static readonly pb::FieldCodec<string> _single_homeWorkId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
-    private string homeWorkId_;
+    private string homeWorkId_ = "";
     /// <summary>
     /// 课后练习题目ID
     /// </summary>
@@ -1363,7 +1364,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
     public string HomeWorkId {
       get { return homeWorkId_; }
       set {
-        homeWorkId_ = value;
+        homeWorkId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1464,8 +1465,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       if (Id != other.Id) return false;
       if (Description != other.Description) return false;
       if (HomeWorkId != other.HomeWorkId) return false;
-      // object.Equals on float? uses float.Equals, under which NaN equals NaN and 0 equals -0.
-      if (!object.Equals(QuestionMark, other.QuestionMark)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(QuestionMark, other.QuestionMark)) return false;
       if(!homeWorkOptions_.Equals(other.homeWorkOptions_)) return false;
       if (!CustomFields.Equals(other.CustomFields)) return false;
       if (QuestionTypeId != other.QuestionTypeId) return false;
@@ -1478,8 +1478,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       int hash = 1;
       if (Id.Length != 0) hash ^= Id.GetHashCode();
       if (Description.Length != 0) hash ^= Description.GetHashCode();
-      if (homeWorkId_ != null) hash ^= HomeWorkId.GetHashCode();
-      if (questionMark_ != null) hash ^= QuestionMark.GetHashCode();
+      if (HomeWorkId.Length != 0) hash ^= HomeWorkId.GetHashCode();
+      if (questionMark_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(QuestionMark);
       hash ^= homeWorkOptions_.GetHashCode();
       hash ^= CustomFields.GetHashCode();
       if (questionTypeId_ != null) hash ^= QuestionTypeId.GetHashCode();
@@ -1510,8 +1510,9 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
         output.WriteRawTag(18);
         output.WriteString(Description);
       }
-      if (homeWorkId_ != null) {
-        _single_homeWorkId_codec.WriteTagAndValue(ref output, HomeWorkId);
+      if (HomeWorkId.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(HomeWorkId);
       }
       if (questionMark_ != null) {
         _single_questionMark_codec.WriteTagAndValue(ref output, QuestionMark);
@@ -1536,8 +1537,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (homeWorkId_ != null) {
-        size += _single_homeWorkId_codec.CalculateSizeWithTag(HomeWorkId);
+      if (HomeWorkId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(HomeWorkId);
       }
       if (questionMark_ != null) {
         size += _single_questionMark_codec.CalculateSizeWithTag(QuestionMark);
@@ -1566,10 +1567,8 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
       if (other.Description.Length != 0) {
         Description = other.Description;
       }
-      if (other.homeWorkId_ != null) {
-        if (homeWorkId_ == null || other.HomeWorkId != "") {
-          HomeWorkId = other.HomeWorkId;
-        }
+      if (other.HomeWorkId.Length != 0) {
+        HomeWorkId = other.HomeWorkId;
       }
       if (other.questionMark_ != null) {
         // Current 3 plus incoming 0 stays 3. Only a null mark accepts 0.
@@ -1615,10 +1614,7 @@ namespace App.Grpc.Protobuf.SmsDotNetAddons.v0102.DTO {
             break;
           }
           case 26: {
-            string value = _single_homeWorkId_codec.Read(ref input);
-            if (homeWorkId_ == null || value != "") {
-              HomeWorkId = value;
-            }
+            HomeWorkId = input.ReadString();
             break;
           }
           case 34: {
